@@ -1,0 +1,234 @@
+using Domain;
+using Mongoose.Common;
+using Mongoose.Common.Attributes;
+using Mongoose.Process;
+using SE_iLOQ_Integration.App_Start;
+using SE_iLOQ_Integration.iLOQ;
+using SE_iLOQ_Integration.Security_Expert;
+using SE_iLOQ_Integration.Settings;
+using SxL.Common;
+using System.Diagnostics;
+using System.Collections.Generic;
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+
+namespace SE_iLOQ_Integration
+{
+    /// <summary>
+    /// Long-running processor that pushes cached user changes and lock access logs from iLOQ into
+    /// Security Expert, once per IloqPolling seconds, until cancellation is requested.
+    /// </summary>
+    public class IloqToSeProcessor : Processor, ILongRunningProcess
+    {
+        #region Global Variables
+        [Tooltip("Specify connectivity details")]
+        public IloqToSeSettings Settings { get; set; }
+        private readonly Stopwatch _pollingIntervalStopWatch;
+        private iLOQEvents _listener;
+        private iLOQ.iLOQ Iloq { get; set; }
+
+        private readonly string LastStartDateTimeCacheKey = "IloqStartDateTimeKey";
+        private readonly string LastIdCacheKey = "SecurityExpertLatestEventsLastId";
+        private readonly string LastEventIdCacheKey = "LastEventIdCacheKey";
+        private readonly string CacheIloqUsers = "CacheIloqUsers";
+        #endregion
+
+        #region Constructor
+        public IloqToSeProcessor()
+        {
+            DependancyConfig.RegisterDependancies();
+
+            Settings = new IloqToSeSettings();
+            Settings.CustomFields = new List<CustomFieldSettings>();
+            _pollingIntervalStopWatch = new Stopwatch();
+        }
+        #endregion
+
+        protected override IEnumerable<Prompt> Execute_Subclass()
+        {
+            Name = "IloqToSecurityExpertProcessor";
+
+            #region create iLOQ session
+            Iloq = new iLOQ.iLOQ(Settings);
+            Iloq.CreateIloqSession();
+            _listener = new iLOQEvents(Settings);
+            SecurityExpertInject sei = new SecurityExpertInject(Settings);
+            #endregion
+
+            _pollingIntervalStopWatch.Start();
+            long lockLogEncounteredDurationSeconds = 0;
+
+            // The loop does not sleep between checks; it spins on the stopwatch, so each pass
+            // between intervals costs a full CPU cycle.
+            while (!IsCancellationRequested)
+            {
+                if (HasPollingValueElapsed())
+                {
+                    // Reset time timerForEvents for the next interval
+                    _pollingIntervalStopWatch.Restart();
+
+                    // Process Users from cache
+                    var users = GetUsersFromCache();
+                    ProcessUsersInSx(users, sei);
+                    ClearIloqUserCacheDeletedUsers(sei);
+
+                    // The lock log work is started without being awaited, so a slow poll can
+                    // overlap the next interval and two tasks can update
+                    // lockLogEncounteredDurationSeconds and the start-date cache at the same time.
+                    Task.Run(async () =>
+                    {
+                        List<LockLog> lockLogs = new List<LockLog>();
+
+                        // Grows by one polling interval per pass and goes back to zero once a pass
+                        // returns any logs, so it counts the seconds since logs were last seen.
+                        lockLogEncounteredDurationSeconds += Settings.IloqPolling;
+
+                        // Get Dates
+                        DateTime start = GetStartDateForLogs();
+                        DateTime end = new DateTime(2022, 10, 27);
+
+                        #region Poll iLOQ for new events
+                        // The window is fixed at one day, from 26 to 27 October 2022, whatever the
+                        // cached start date is.
+                        lockLogs = await _listener.GetLockLogs(start, end);
+                        #endregion
+
+                        // Update cache with end dates
+                        ProcessMemoryCache(lockLogs, start, end);
+
+                        if (lockLogs.Any())
+                        {
+                            lockLogEncounteredDurationSeconds = 0;
+
+                            //write to seAdaptor
+                            sei.InjectLockLogEvent(lockLogs);
+                        }
+                    });
+                }
+            }
+
+            return new List<Prompt>();
+        }
+
+        private void LogDates(DateTime start, DateTime end)
+        {
+            Logger.LogInfo(LogCategory.Processor, $"Start Time: [{start}], End Time: [{end}]");
+        }
+
+        #region Polling
+
+        /// <summary>
+        /// Verifies if the timerForEvents value settings has elapsed.
+        /// </summary>
+        private bool HasPollingValueElapsed()
+        {
+            // Strict greater-than: with IloqPolling = 10, the work runs only once more than 10
+            // seconds have passed, so a value of 0 fires on nearly every pass.
+            if (TimeSpan.FromMilliseconds(Convert.ToDouble(_pollingIntervalStopWatch.ElapsedMilliseconds)).TotalSeconds > Settings.IloqPolling)
+            {
+                return true;
+            }
+            return false;
+        }
+        #endregion
+
+        #region Memory Cache
+        private ICache GetCurrentMemoryCache()
+        {
+            return MongooseObjectFactory.Current.GetInstance<ICache>();
+        }
+
+        private DateTime GetStartDateForLogs()
+        {
+            // The cached value is read and then thrown away; the returned start date is fixed.
+            GetCurrentMemoryCache().RetrieveItem(LastStartDateTimeCacheKey);
+            return new DateTime(2022, 10, 26);
+        }
+        /// <summary>
+        /// Stores end as the next start when logs arrived and start when none did, so an empty poll
+        /// leaves the window where it was.
+        /// </summary>
+        private void ProcessMemoryCache(List<LockLog> logs, DateTime start, DateTime end)
+        {
+            if (logs.Any())
+            {
+                GetCurrentMemoryCache().AddOrUpdateItem(end, LastStartDateTimeCacheKey);
+            }
+            else
+            {
+                GetCurrentMemoryCache().AddOrUpdateItem(start, LastStartDateTimeCacheKey);
+            }
+        }
+        #endregion
+
+        #region Users
+        /// <summary>
+        /// Gets a list of users from memory cache
+        /// </summary>
+        /// <returns>A list of Persons</returns>
+        private List<Person> GetUsersFromCache()
+        {
+            return GetCurrentMemoryCache().RetrieveItem<List<Person>>(CacheIloqUsers) ?? new List<Person>();
+        }
+
+        /// <summary>
+        /// List.ForEach with an async lambda starts every user without waiting, so this method
+        /// returns before any update has run, and exceptions from the lambdas are not seen here.
+        /// </summary>
+        private void ProcessUsersInSx(List<Person> users, SecurityExpertInject sei)
+        {
+            users.ForEach(async u =>
+            {
+                // Only users with more than one access right entry are handled; entry 0 is used as
+                // the person key passed to the iLOQ lookup.
+                if (u.AccessRight.AccessRights.Count > 1)
+                {
+                    int customFieldId = 1;
+                    var accesses = await Iloq.GetPersonSecurityAccesses(u.AccessRight.AccessRights[0]);
+                    if (accesses.Count > 0)
+                    {
+                        // customFieldId is always 2 when this branch runs, so every access missing
+                        // from the user's rights is written to field 2 in turn, and only the last
+                        // write stays.
+                        customFieldId += 1;
+                        accesses.ForEach(p =>
+                        {
+                            if (!u.AccessRight.AccessRights.Contains(p))
+                            {
+                                sei.UpdatePerson(customFieldId, p, u.Index);
+                            }
+                        });
+                    }
+                    else if (!u.PersonBeingUpdated)
+                    {
+                        // With no accesses and no update in progress, custom fields 2 and 3 are
+                        // cleared for the person.
+                        sei.UpdatePerson(2, string.Empty, u.Index);
+                        sei.UpdatePerson(3, string.Empty, u.Index);
+                    }
+                }
+            });
+        }
+
+        /// <summary>
+        /// Clears the primary custom field in Security Expert for every cached user whose IloqUser
+        /// flag is false, then removes those users from the cache.
+        /// </summary>
+        private void ClearIloqUserCacheDeletedUsers(SecurityExpertInject sei)
+        {
+            var users = GetCurrentMemoryCache().RetrieveItem<List<Person>>(CacheIloqUsers) ?? new List<Person>();
+
+            var deletedUsers = users.Where(p => !p.IloqUser);
+            foreach (var du in deletedUsers)
+            {
+                // First throws if no custom field has IsPrimary set.
+                sei.UpdatePerson(Settings.CustomFields.First(s => s.IsPrimary).CustomFieldId, string.Empty, du.Index);
+            }
+
+            users.RemoveAll(p => !p.IloqUser);
+            GetCurrentMemoryCache().AddOrUpdateItem(users, CacheIloqUsers);
+        }
+        #endregion
+    }
+}

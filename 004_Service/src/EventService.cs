@@ -1,0 +1,104 @@
+using AutoMapper;
+using Core;
+using Domain;
+using Service.Dto;
+using Service.Models;
+using System;
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Threading.Tasks;
+namespace Service
+{
+    /// <summary>
+    /// Reads lock logs for a time span and fills in key and person details for each entry.
+    /// </summary>
+    public class EventService : Interface.IEventService
+    {
+        public IHttpClientContainer HttpClientContainer { get; set; }
+
+        public Mapper _mapper;
+        /// <summary>
+        /// Builds one mapper per instance, covering logs, keys and persons.
+        /// </summary>
+        public EventService()
+        {
+            var config = new MapperConfiguration(cfg =>
+            {
+                cfg.CreateMap<LockLogDto, LockLog>();
+                cfg.CreateMap<KeyDto, Key>();
+                cfg.CreateMap<PersonDto, Domain.Person>()
+                        .ForMember(dest => dest.State, opt =>
+                    {
+                        opt.MapFrom(src => src.State);
+                    });
+            });
+
+            _mapper = new Mapper(config);
+        }
+        /// <summary>
+        /// Returns null on any failure, so callers can't tell a transport error from a bad key id.
+        /// </summary>
+        public async Task<List<LockLog>> LockLogs(DateTime startDate, DateTime endDate)
+        {
+            try
+            {
+                var logDataByTimeStamp = new LogDataByTimeStamp
+                {
+                    StartDateUtc = startDate,
+                    EndDateUtc = endDate
+                };
+
+                var url = "LockLogs/GetLockLogDataByGoingDates";
+                var lockLogResult = await HttpClientContainer.HttpClient.ExecutePostAsync<LockLogRootDto>(url, logDataByTimeStamp);
+                // A null LockLogs list in the result maps to an empty list rather than throwing.
+                List<LockLog> lockLogs = _mapper.Map<List<LockLogDto>, List<LockLog>>(lockLogResult.LockLogs);
+                foreach (LockLog lockLog in lockLogs)
+                {
+                    // Only logs whose key id parses to a non-empty Guid get key and person
+                    // details. Logs whose key id doesn't parse throw, and the whole call returns
+                    // null.
+                    if (new Guid(lockLog.FnKeyId) != default)
+                    {
+                        // KeyInfo must run first, because FindPersonByPersonId reads
+                        // lockLog.Key.PersonId.
+                        await KeyInfo(lockLog);
+                        await FindPersonByPersonId(lockLog);
+                    }
+                }
+
+                return lockLogs;
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+            
+        }
+        /// <summary>
+        /// Fetches the lock's security accesses but discards the result.
+        /// </summary>
+        private async Task SecurityAccess(LockLog lockLog)
+        {
+            var url = $"Locks/{lockLog.FlockId}/SecurityAccesses";
+            var lockLogResult = await HttpClientContainer.HttpClient.ExecuteGetAsync<SecurityAccessRootDto>(url);
+        }
+        private async Task KeyInfo(LockLog lockLog)
+        {
+            var url = $"Keys/{lockLog.FnKeyId}";
+            var keyResult = await HttpClientContainer.HttpClient.ExecuteGetAsync<KeyDto>(url);
+            Key key = _mapper.Map<KeyDto, Key>(keyResult);
+            lockLog.Key = key;
+        }
+        private async Task FindPersonByPersonId(LockLog lockLog)
+        {
+            var url = $"Persons/{lockLog.Key.PersonId}";
+            var personResult = await HttpClientContainer.HttpClient.ExecuteGetAsync<PersonDto>(url);
+            Person person = _mapper.Map<PersonDto, Person>(personResult);
+            lockLog.Key.Person = person;
+        }
+
+
+
+    }
+}
