@@ -4,13 +4,13 @@ using System.Xml.Serialization;
 
 namespace Core
 {
-    public class Xml
+    public static class Xml
     {
         /// <summary>
         /// The result is the XML text that StringWriter produces for T, including its XML
         /// declaration.
         /// </summary>
-        public static string Serialize<T>(T dataToSerialize)
+        public static string Serialize<T>(this T dataToSerialize)
         {
             try
             {
@@ -28,7 +28,7 @@ namespace Core
         /// <summary>
         /// Only the root element is read, so doc must have a root whose shape matches T.
         /// </summary>
-        public static T Deserialize<T>(XDocument doc)
+        public static T Deserialize<T>(this XDocument doc)
         {
             var serializer = new XmlSerializer(typeof(T));
             using (var reader = doc.Root.CreateReader())

@@ -185,7 +185,7 @@ namespace Service
         /// Access-right names are matched exactly against the group's security accesses. Names with
         /// no match are skipped. One POST is made per match.
         /// </summary>
-        public async Task AddSecurityAccess(string keyId, AccessRight ar)
+        public async Task AddSecurityAccess(string keyId, Domain.AccessRight ar)
         {
             var saList = await GetSecurityAccess();
             var url = "Keys/" + keyId + "/SecurityAccesses";

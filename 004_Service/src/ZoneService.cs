@@ -20,19 +20,19 @@ namespace Service
         public async Task<Guid> GetDefaultZone()
         {
             var zones = await GetZones();
-            return zones.First(z => z.Type.HasFlag(ZoneTypeMask.FlockDefault)).Zone_ID;            
+            return zones.First(z => z.Type.HasFlag(ZoneTypeMask.OtherDefault)).Zone_ID;            
         }
 
         public async Task<Guid> GetDefaultZoneForKeysAndPersons()
         {
             var zones = await GetZones();
-            return zones.First(z => z.Type.HasFlag(ZoneTypeMask.FnKeyDefault)).Zone_ID;
+            return zones.First(z => z.Type.HasFlag(ZoneTypeMask.DefaultKeyAndPerson)).Zone_ID;
         }
 
         public async Task<Guid> GetOtherDefaultZone()
         {
             var zones = await GetZones();
-            return zones.First(z => z.Type.HasFlag(ZoneTypeMask.PcKeyDefault)).Zone_ID;
+            return zones.First(z => z.Type.HasFlag(ZoneTypeMask.OtherDefault)).Zone_ID;
         }
 
         /// <summary>

@@ -8,7 +8,7 @@ using Mongoose.Common;
 using SE_iLOQ_Integration.Models.Soap;
 using SE_iLOQ_Integration.SeExpService;
 using SE_iLOQ_Integration.Settings;
-using SelriRix.Common;
+using SxL.Common;
 
 namespace SE_iLOQ_Integration.Security_Expert
 {
@@ -149,7 +149,7 @@ namespace SE_iLOQ_Integration.Security_Expert
                 // field alone.
                 UsersData usersToAdd = new UsersData();
 
-                usersToAdd.UserCustomFieldGroupData = new UserCustomFieldGroupData();
+                usersToAdd.UserCustomFieldGroupData = new Models.Soap.UserCustomFieldGroupData();
                 usersToAdd.UserCustomFieldGroupData.UserCustomFieldGroupDataData = new List<UserCustomFieldGroupDataData>();
 
                 UserCustomFieldGroupDataData udata = new UserCustomFieldGroupDataData()
