@@ -82,6 +82,10 @@ namespace SE_iLOQ_Integration.iLOQ
                     .WithAutomaticReconnect()
                     .Build();
 
+                HubConnection.On<DeviceLogData>("DeviceLogReceived", DeviceLogReceived);
+                HubConnection.On<bool, string>("Registered", Registered);
+                HubConnection.On<string>("Pong", Pong);
+
                 await HubConnection.StartAsync();
                 // Register must be sent after StartAsync completes, as SendAsync needs an open
                 // connection.
@@ -94,7 +98,7 @@ namespace SE_iLOQ_Integration.iLOQ
         }
         
         /// <summary>
-        /// Builds a text summary of one lock event; null-conditional access leaves blank values
+        /// Logs a text summary of one lock event; null-conditional access leaves blank values
         /// when lock or key data is missing.
         /// </summary>
         private void DeviceLogReceived(DeviceLogData lockData)
@@ -112,6 +116,7 @@ namespace SE_iLOQ_Integration.iLOQ
             sb.AppendLine("LocationCode: " + lockData.FLock?.LocationCode);
             sb.AppendLine("LockingObject: " + lockData.FLock?.LockingObject);
             sb.AppendLine($"LogCounter: {lockData.FLock?.GoingCounter}");
+            Logger.LogInfo(LogCategory.Processor, sb.ToString());
         }
         
         /// <summary>
