@@ -11,6 +11,7 @@ using System.Diagnostics;
 using System.Collections.Generic;
 using System;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 
 namespace SE_iLOQ_Integration
@@ -59,10 +60,10 @@ namespace SE_iLOQ_Integration
             _pollingIntervalStopWatch.Start();
             long lockLogEncounteredDurationSeconds = 0;
 
-            // The loop does not sleep between checks; it spins on the stopwatch, so each pass
-            // between intervals costs a full CPU cycle.
+            // The loop sleeps briefly on each pass rather than spinning on the stopwatch.
             while (!IsCancellationRequested)
             {
+                Thread.Sleep(100);
                 if (HasPollingValueElapsed())
                 {
                     // Reset time timerForEvents for the next interval
@@ -86,11 +87,10 @@ namespace SE_iLOQ_Integration
 
                         // Get Dates
                         DateTime start = GetStartDateForLogs();
-                        DateTime end = new DateTime(2022, 10, 27);
+                        DateTime end = DateTime.Now;
 
                         #region Poll iLOQ for new events
-                        // The window is fixed at one day, from 26 to 27 October 2022, whatever the
-                        // cached start date is.
+                        // The window runs from the cached start date up to now.
                         lockLogs = await _listener.GetLockLogs(start, end);
                         #endregion
 
@@ -141,9 +141,8 @@ namespace SE_iLOQ_Integration
 
         private DateTime GetStartDateForLogs()
         {
-            // The cached value is read and then thrown away; the returned start date is fixed.
-            GetCurrentMemoryCache().RetrieveItem(LastStartDateTimeCacheKey);
-            return new DateTime(2022, 10, 26);
+            // The cached start date, or now when nothing has been cached yet.
+            return GetCurrentMemoryCache().RetrieveItem(LastStartDateTimeCacheKey) ?? DateTime.Now;
         }
         /// <summary>
         /// Stores end as the next start when logs arrived and start when none did, so an empty poll

@@ -10,6 +10,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System;
 using System.Linq;
+using System.Threading;
 
 namespace SE_iLOQ_Integration
 {
@@ -53,6 +54,9 @@ namespace SE_iLOQ_Integration
 
             Iloq = new iLOQ.iLOQ(Settings);
             Iloq.CreateIloqSession();
+
+            // Live lock events: the listener runs on its own, without being awaited.
+            new iLOQSignalRListener(Settings).StartListener();
             SecurityExpertGet see = new SecurityExpertGet(Settings);
 
             // Ensure that Custom Fields are setting appropriately
@@ -66,6 +70,8 @@ namespace SE_iLOQ_Integration
             SetupUserCacheFromEvents(see);
             while (!IsCancellationRequested)
             {
+                // A short sleep on each pass, so the loop does not spin on the stopwatch.
+                Thread.Sleep(100);
                 if (HasPollingValueElapsed())
                 {
                     // Reset time timerForEvents for the next interval

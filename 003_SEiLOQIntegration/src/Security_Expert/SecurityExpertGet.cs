@@ -415,8 +415,9 @@ namespace SE_iLOQ_Integration.Security_Expert
                     var oldUser = cachedUsers.FirstOrDefault(i => i.Index == id);
 
                     // A fresh read wins. If the fetch fails or the user no longer qualifies, the
-                    // cached copy is kept instead. Either way the entry is moved to the end of the
-                    // list and flagged with PersonBeingUpdated for the sync.
+                    // cached copy is kept instead, marked as no longer an iLOQ user. Either way the
+                    // entry is moved to the end of the list and flagged with PersonBeingUpdated for
+                    // the sync.
                     var user = GetUser(id,-1).Result;
                     if (user != null)
                     {
@@ -432,6 +433,8 @@ namespace SE_iLOQ_Integration.Security_Expert
                     {
                         cachedUsers.RemoveAll(r => r.Index == id);
                         oldUser.PersonBeingUpdated = true;
+                        // The kept copy no longer qualifies, so it is marked as no longer an iLOQ user.
+                        oldUser.IloqUser = false;
                         cachedUsers.Add(oldUser);
                     }
                 }
