@@ -120,6 +120,8 @@ namespace SE_iLOQ_Integration
                             // the person key.
                             if (u.AccessRight.AccessRights.Count == 0)
                             {
+                                // Created as a new user is, with a new Person_ID.
+                                pI.Person_ID = Guid.NewGuid();
                                 var result = Iloq.AddUserToILoq(pI).Result;
                                 see.UpdateIloqPersonNumber(GetPersonIdUniqueIdField(), result.Person_ID, u.Index);
                                 u.AccessRight.AccessRights.Add(result.Person_ID.ToString());

@@ -20,7 +20,10 @@ using Microsoft.Extensions.DependencyInjection;
 
 public static class IloqServer
 {
-    private static readonly object StateLock = new object();
+    /// <summary>
+    /// Held while the state file is read or written.
+    /// </summary>
+    public static readonly object StateLock = new object();
     private static readonly JsonSerializerOptions Indented = new JsonSerializerOptions { WriteIndented = true };
     private static readonly ConcurrentDictionary<string, bool> Sessions = new ConcurrentDictionary<string, bool>();
     internal static readonly ConcurrentDictionary<Guid, bool> AccessTokens = new ConcurrentDictionary<Guid, bool>();

@@ -22,7 +22,10 @@ public static class SecurityExpertServer
 {
     private static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
     private static readonly XNamespace Tempuri = "http://tempuri.org/";
-    private static readonly object StateLock = new object();
+    /// <summary>
+    /// Held while the state file is read or written.
+    /// </summary>
+    public static readonly object StateLock = new object();
 
     public static void Main(string[] args) => Build(args).Run();
 
