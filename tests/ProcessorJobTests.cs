@@ -86,11 +86,8 @@ namespace Tests
         {
             const string personId = "6f1c1a52-0b5e-4c57-9a0e-2d0b7a6f0020";
             const string keyId = "d0000000-0000-4000-8000-000000000020";
-            _standIns.EditIloq(state =>
-            {
-                state["Persons"].AsArray().Add(new JsonObject { ["Person_ID"] = personId, ["FirstName"] = "Anne", ["LastName"] = "Lane", ["ExternalPersonId"] = 20 });
-                state["Keys"].AsArray().Add(new JsonObject { ["FNKey_ID"] = keyId, ["Person_ID"] = personId, ["SecurityAccess_IDs"] = new JsonArray("c0000000-0000-4000-8000-000000000003") });
-            });
+            _standIns.AddIloqPerson(personId, "Anne", 20);
+            _standIns.AddIloqKey(keyId, personId, new[] { "c0000000-0000-4000-8000-000000000003" });
             _standIns.AddSeUser(20, "Ann", "Lane", iloqUser: true, personId, "Main Entrance", "Server Room");
             _standIns.AddSeUser(21, "Ivo", "Empty", iloqUser: true);
             _standIns.AddSeEvent(UserModified, 20);
@@ -106,12 +103,9 @@ namespace Tests
         {
             const string freePersonId = "6f1c1a52-0b5e-4c57-9a0e-2d0b7a6f0030";
             const string keyHolderId = "6f1c1a52-0b5e-4c57-9a0e-2d0b7a6f0031";
-            _standIns.EditIloq(state =>
-            {
-                state["Persons"].AsArray().Add(new JsonObject { ["Person_ID"] = freePersonId, ["FirstName"] = "Fay", ["LastName"] = "Free", ["ExternalPersonId"] = 30 });
-                state["Persons"].AsArray().Add(new JsonObject { ["Person_ID"] = keyHolderId, ["FirstName"] = "Kim", ["LastName"] = "Keys", ["ExternalPersonId"] = 31 });
-                state["Keys"].AsArray().Add(new JsonObject { ["FNKey_ID"] = "d0000000-0000-4000-8000-000000000031", ["Person_ID"] = keyHolderId, ["SecurityAccess_IDs"] = new JsonArray() });
-            });
+            _standIns.AddIloqPerson(freePersonId, "Fay", 30);
+            _standIns.AddIloqPerson(keyHolderId, "Kim", 31);
+            _standIns.AddIloqKey("d0000000-0000-4000-8000-000000000031", keyHolderId, new string[0]);
             _standIns.AddSeUser(30, "Fay", "Free", iloqUser: true, freePersonId);
             _standIns.AddSeUser(31, "Kim", "Keys", iloqUser: true, keyHolderId);
             _standIns.AddSeEvent(UserModified, 30);
@@ -132,10 +126,8 @@ namespace Tests
         public void IloqAccessesMissingInSecurityExpertAreWrittenToFieldTwoAndNoneClearFieldsTwoAndThree()
         {
             _standIns.EditIloq(state =>
-            {
-                state["Keys"].AsArray().Single(k => k["FNKey_ID"].ToString() == "d0000000-0000-4000-8000-000000000002")["SecurityAccess_IDs"].AsArray().Add("c0000000-0000-4000-8000-000000000003");
-                state["Persons"].AsArray().Add(new JsonObject { ["Person_ID"] = "6f1c1a52-0b5e-4c57-9a0e-2d0b7a6f0040", ["FirstName"] = "Len", ["LastName"] = "Lost", ["ExternalPersonId"] = 40 });
-            });
+                state["Keys"].AsArray().Single(k => k["FNKey_ID"].ToString() == "d0000000-0000-4000-8000-000000000002")["SecurityAccess_IDs"].AsArray().Add("c0000000-0000-4000-8000-000000000003"));
+            _standIns.AddIloqPerson("6f1c1a52-0b5e-4c57-9a0e-2d0b7a6f0040", "Len", 40);
             _standIns.AddSeUser(40, "Len", "Lost", iloqUser: true, "6f1c1a52-0b5e-4c57-9a0e-2d0b7a6f0040", "Main Entrance", "Garage");
             _standIns.AddSeEvent(UserModified, 40);
 

@@ -30,12 +30,6 @@ namespace Tests
             return session == null ? null : container;
         }
 
-        private void AddPerson(string personId, int externalPersonId, params JsonObject[] keys) => _standIns.EditIloq(state =>
-        {
-            state["Persons"].AsArray().Add(new JsonObject { ["Person_ID"] = personId, ["FirstName"] = "Test", ["LastName"] = "Person", ["ExternalPersonId"] = externalPersonId, ["Phone1"] = "" });
-            foreach (var key in keys) state["Keys"].AsArray().Add(key);
-        });
-
         [Fact]
         public async Task InsertedLockGoesToTheDefaultZoneWithItsSecurityAccesses()
         {
@@ -54,8 +48,8 @@ namespace Tests
         [Fact]
         public async Task UpdatePhoneNumberChangesOnlyThatPersonsPhoneAndAnUnknownExternalIdThrows()
         {
-            AddPerson("6f1c1a52-0b5e-4c57-9a0e-2d0b7a6f0070", 70);
-            AddPerson("6f1c1a52-0b5e-4c57-9a0e-2d0b7a6f0071", 71);
+            _standIns.AddIloqPerson("6f1c1a52-0b5e-4c57-9a0e-2d0b7a6f0070", "Paul", 70);
+            _standIns.AddIloqPerson("6f1c1a52-0b5e-4c57-9a0e-2d0b7a6f0071", "Pia", 71);
             var service = new PersonService { HttpClientContainer = await LoggedIn() };
 
             await service.UpdatePhoneNumber("70", "+358 40 123");
@@ -69,10 +63,10 @@ namespace Tests
         public async Task UpdatePersonAddsTheNamedAccessesToTheFirstKeyThatCanTakeMore()
         {
             const string personId = "6f1c1a52-0b5e-4c57-9a0e-2d0b7a6f0080";
-            AddPerson(personId, 80,
-                new JsonObject { ["FNKey_ID"] = "d0000000-0000-4000-8000-000000000081", ["Person_ID"] = personId, ["MaxSecurityAccesses"] = 1, ["SecurityAccess_IDs"] = new JsonArray(Garage) },
-                new JsonObject { ["FNKey_ID"] = "d0000000-0000-4000-8000-000000000082", ["Person_ID"] = personId, ["SecurityAccess_IDs"] = new JsonArray() },
-                new JsonObject { ["FNKey_ID"] = "d0000000-0000-4000-8000-000000000083", ["Person_ID"] = personId, ["SecurityAccess_IDs"] = new JsonArray() });
+            _standIns.AddIloqPerson(personId, "Rita", 80);
+            _standIns.AddIloqKey("d0000000-0000-4000-8000-000000000081", personId, new[] { Garage }, maxSecurityAccesses: 1);
+            _standIns.AddIloqKey("d0000000-0000-4000-8000-000000000082", personId, new string[0]);
+            _standIns.AddIloqKey("d0000000-0000-4000-8000-000000000083", personId, new string[0]);
             var service = new PersonService { HttpClientContainer = await LoggedIn() };
 
             await service.UpdatePerson(new PersonInsert

@@ -78,6 +78,19 @@ namespace Tests
             }
         }
 
+        public void AddIloqPerson(string personId, string firstName, int externalPersonId) =>
+            EditIloq(state => state["Persons"].AsArray().Add(new JsonObject
+            {
+                ["Person_ID"] = personId, ["FirstName"] = firstName, ["LastName"] = "Person", ["ExternalPersonId"] = externalPersonId, ["Phone1"] = ""
+            }));
+
+        public void AddIloqKey(string keyId, string personId, string[] accessIds, int? maxSecurityAccesses = null) =>
+            EditIloq(state => state["Keys"].AsArray().Add(new JsonObject
+            {
+                ["FNKey_ID"] = keyId, ["Person_ID"] = personId, ["MaxSecurityAccesses"] = maxSecurityAccesses,
+                ["SecurityAccess_IDs"] = new JsonArray(accessIds.Select(id => (JsonNode)id).ToArray())
+            }));
+
         /// <summary>
         /// A Security Expert user with text custom fields 1 to 3 and the iLOQ flag in field 4 (type 5).
         /// </summary>

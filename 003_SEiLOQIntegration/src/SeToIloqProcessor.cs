@@ -57,6 +57,7 @@ namespace SE_iLOQ_Integration
 
             // Live lock events: the listener runs on its own, without being awaited.
             new iLOQSignalRListener(Settings).StartListener();
+
             SecurityExpertGet see = new SecurityExpertGet(Settings);
 
             // Ensure that Custom Fields are setting appropriately
