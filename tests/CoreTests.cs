@@ -62,13 +62,14 @@ namespace Tests
         }
 
         [Fact]
-        public async Task FailedDeleteThrowsWithTheServersText()
+        public async Task FailedDeleteThrowsWithTheServersTextAndFailedPostWithItsOwnError()
         {
             var client = new HttpClient(new FailingHandler()) { BaseAddress = new Uri("http://127.0.0.1/") };
 
             var error = await Assert.ThrowsAsync<Exception>(() => client.ExecuteDeleteAsync("Persons/1"));
 
             Assert.Equal("Person has keys", error.Message);
+            await Assert.ThrowsAsync<HttpRequestException>(() => client.ExecutePostAsync<object>("Persons", new object()));
         }
     }
 }

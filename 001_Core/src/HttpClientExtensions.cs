@@ -51,10 +51,9 @@ namespace Core
                 var result = JsonConvert.DeserializeObject<T>(jsonResponse);
                 return result;
             }
-            catch (Exception exc)
+            catch (Exception)
             {
-                var result = JsonConvert.DeserializeObject<T>("sdfsfsdfsdf");
-                return result;
+                throw;
             }
         }
 
