@@ -98,21 +98,27 @@ namespace Tests
         }
 
         [Fact]
-        public async Task LockLogsOfTheWindowComeWithTheirKeyAndPerson()
+        public async Task LockLogsOfTheWindowComeWithTheirKeyAndPersonAndOneWithoutAKeyComesAlone()
         {
             var going = DateTime.UtcNow.AddDays(-400);
-            _standIns.EditIloq(state => state["LockLogs"].AsArray().Add(new JsonObject
+            _standIns.EditIloq(state =>
             {
-                ["FLock_ID"] = "e0000000-0000-4000-8000-000000000001",
-                ["FNKey_ID"] = "d0000000-0000-4000-8000-000000000002",
-                ["LockingObject"] = "Front door",
-                ["GoingDate"] = going
-            }));
+                state["LockLogs"].AsArray().Add(new JsonObject { ["FLock_ID"] = "e0000000-0000-4000-8000-000000000001", ["FNKey_ID"] = "", ["LockingObject"] = "Side gate", ["GoingDate"] = going });
+                state["LockLogs"].AsArray().Add(new JsonObject
+                {
+                    ["FLock_ID"] = "e0000000-0000-4000-8000-000000000001",
+                    ["FNKey_ID"] = "d0000000-0000-4000-8000-000000000002",
+                    ["LockingObject"] = "Front door",
+                    ["GoingDate"] = going
+                });
+            });
             var service = new EventService { HttpClientContainer = await LoggedIn() };
 
             var logs = await service.LockLogs(going.AddMinutes(-1), going.AddMinutes(1));
 
-            var log = Assert.Single(logs);
+            Assert.Equal(2, logs.Count);
+            Assert.Null(logs.Single(l => l.LockingObject == "Side gate").Key);
+            var log = logs.Single(l => l.LockingObject == "Front door");
             Assert.Equal("d0000000-0000-4000-8000-000000000002", log.Key.FnKeyId);
             Assert.Equal("Jane", log.Key.Person.FirstName);
             Assert.Equal("Smith", log.Key.Person.LastName);

@@ -37,7 +37,8 @@ namespace Service
             _mapper = new Mapper(config);
         }
         /// <summary>
-        /// Returns null on any failure, so callers can't tell a transport error from a bad key id.
+        /// Returns null on any failure of the request; a log whose key id is not a Guid is returned
+        /// without key and person details.
         /// </summary>
         public async Task<List<LockLog>> LockLogs(DateTime startDate, DateTime endDate)
         {
@@ -56,9 +57,8 @@ namespace Service
                 foreach (LockLog lockLog in lockLogs)
                 {
                     // Only logs whose key id parses to a non-empty Guid get key and person
-                    // details. Logs whose key id doesn't parse throw, and the whole call returns
-                    // null.
-                    if (new Guid(lockLog.FnKeyId) != default)
+                    // details.
+                    if (Guid.TryParse(lockLog.FnKeyId, out var keyId) && keyId != default)
                     {
                         // KeyInfo must run first, because FindPersonByPersonId reads
                         // lockLog.Key.PersonId.

@@ -29,11 +29,12 @@ namespace Service
         }
 
         /// <summary>
-        /// Replaces the client, so any session header on the old client is lost. UpdateSessionId
-        /// has to be called again after this.
+        /// Replaces and disposes the client, so any session header on the old client is lost.
+        /// UpdateSessionId has to be called again after this.
         /// </summary>
         public void UpdateBaseUrl(string baseUrl)
         {
+            this.HttpClient.Dispose();
             this.HttpClient = new HttpClient();
             this.HttpClient.BaseAddress = new Uri(baseUrl);
         }

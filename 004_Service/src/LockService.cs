@@ -47,7 +47,7 @@ namespace Service
                     ExtDescription = string.Empty,
                     ExtentionPiece = string.Empty,
                     Handed = string.Empty,
-                    KeyChamber = "key chamber",
+                    KeyChamber = string.Empty,
                     LockCode = string.Empty,
                     LockFramework  = string.Empty,
                     LockFrameworkDepth = string.Empty,

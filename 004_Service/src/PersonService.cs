@@ -58,7 +58,6 @@ namespace Service
                 var url = "Persons";
                 await HttpClientContainer.HttpClient.ExecutePutAsync(url, param);
 
-                // Returns null on failure, and then reading Keys throws.
                 var personKeyResult = await GetPersonKeyAsync(person.Person_ID);
                 
                 
@@ -116,9 +115,8 @@ namespace Service
 
         public async Task<PersonInsert> FindPersonByExternalPersonId(string externalPersonId)
         {
-            // Asks for a single external id as element 0 of the array. The id is inserted without
-            // URL encoding.
-            var url = $"Persons/GetByExternalPersonIds?externalPersonIds[0]={externalPersonId}";
+            // Asks for a single external id as element 0 of the array; the id is URL encoded.
+            var url = $"Persons/GetByExternalPersonIds?externalPersonIds[0]={Uri.EscapeDataString(externalPersonId)}";
             var persons = await HttpClientContainer.HttpClient.ExecuteGetAsync<List<PersonInsert>>(url);
             if (persons.Count == 0)
             {
@@ -169,7 +167,7 @@ namespace Service
             catch (Exception ex)
             {
 
-                return null;
+                throw;
             }
 
            
@@ -192,7 +190,6 @@ namespace Service
 
             foreach (var sa in ar.AccessRights)
             {
-                // Throws if GetSecurityAccess returned null.
                 var sam = saList.FirstOrDefault(sl => sl.Name == sa);
                 if (sam != null)
                 {
@@ -215,7 +212,7 @@ namespace Service
         }
 
         /// <summary>
-        /// Returns null on any failure instead of throwing.
+        /// A failure throws, so callers see the request's own error.
         /// </summary>
         public async Task<List<SecurityAccessDto>> GetSecurityAccess()
         {
@@ -226,7 +223,7 @@ namespace Service
             }
             catch (Exception)
             {
-                return null;
+                throw;
             }
             
         }
