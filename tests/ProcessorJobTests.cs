@@ -1,11 +1,18 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Collections.Generic;
 using System.Text.Json.Nodes;
+using System.Xml.Linq;
 using Domain;
 using Mongoose.Common;
 using Mongoose.Process;
+using Newtonsoft.Json.Linq;
+using SE_iLOQ_Integration;
+using SE_iLOQ_Integration.Security_Expert;
+using SE_iLOQ_Integration.Settings;
 using Xunit;
 
 namespace Tests
@@ -20,7 +27,12 @@ namespace Tests
 
         public RunningProcessors(StandIns standIns)
         {
+            var cache = MongooseObjectFactory.Current.GetInstance<ICache>();
+            cache.AddOrUpdateItem(null, "SecurityExpertLatestEventsLastId");
+            cache.AddOrUpdateItem(null, "LastEventIdCacheKey");
             (_processors, _running) = ProcessorHost.Start(standIns.Settings);
+            // Tests add their events once the processors have read up to the latest one.
+            StandIns.WaitFor(() => cache.RetrieveItem<long?>("SecurityExpertLatestEventsLastId") >= cache.RetrieveItem<long?>("LastEventIdCacheKey"));
         }
 
         public void Dispose()
@@ -67,6 +79,25 @@ namespace Tests
             Assert.Equal(person["Person_ID"].ToString(), _standIns.SeField(10, 1));
             Assert.Equal("Nina", person["FirstName"].ToString());
             Assert.Equal("a0000000-0000-4000-8000-000000000004", person["ZoneIds"][0].ToString());
+        }
+
+        [Fact]
+        public void NewUserOfAnEventBatchThatFailedToParseIsAddedOnceTheBatchReadsWell()
+        {
+            _standIns.AddSeUser(12, "Pia", "Parse", iloqUser: true);
+            _standIns.EditSe(root =>
+            {
+                var events = root.Element("Events");
+                var eventId = events.Elements().Max(e => (int)e.Element("EventID")) + 1;
+                events.Add(new XElement("EventReportData", new XElement("EventID", eventId), new XElement("EventTypeID", 1), new XElement("Record1", "door")));
+                events.Add(new XElement("EventReportData", new XElement("EventID", eventId + 1), new XElement("EventTypeID", UserAdded), new XElement("RecordIndex1", 12)));
+            });
+            Thread.Sleep(2500);
+
+            _standIns.EditSe(root => root.Element("Events").Elements().Single(e => (string)e.Element("Record1") == "door").Element("Record1").Value = "1");
+
+            StandIns.WaitFor(() => _standIns.SeField(12, 1) != "");
+            Assert.Equal(Person(12)["Person_ID"].ToString(), _standIns.SeField(12, 1));
         }
 
         [Fact]
@@ -133,25 +164,108 @@ namespace Tests
 
             StandIns.WaitFor(() => _standIns.SeField(2, 2) == "Garage" && _standIns.SeField(40, 2) == "" && _standIns.SeField(40, 3) == "");
             Assert.Equal("Server Room", _standIns.SeField(2, 3));
+
+            _standIns.EditIloq(state =>
+            {
+                state["SecurityAccesses"].AsArray().Add(new JsonObject { ["SecurityAccess_ID"] = "c0000000-0000-4000-8000-000000000004", ["Name"] = "Archive" });
+                state["Keys"].AsArray().Single(k => k["FNKey_ID"].ToString() == "d0000000-0000-4000-8000-000000000002")["SecurityAccess_IDs"].AsArray().Add("c0000000-0000-4000-8000-000000000004");
+            });
+            StandIns.WaitFor(() => _standIns.SeField(2, 2) == "Garage" && _standIns.SeField(2, 3) == "Archive");
+        }
+
+        [Fact]
+        public void IloqSessionIsReadyAsSoonAsCreateIloqSessionReturns()
+        {
+            var iloq = new SE_iLOQ_Integration.iLOQ.iLOQ(((JObject)_standIns.Settings["SeToIloqSettings"]).ToObject<SeToIloqSettings>());
+            iloq.CreateIloqSession();
+
+            Assert.Contains("Main Entrance", iloq.GetPersonSecurityAccesses("6f1c1a52-0b5e-4c57-9a0e-2d0b7a6f0002").Result);
         }
 
         [Fact]
         public void LockLogOfThePollingWindowBecomesASecurityExpertEventNamingPersonAndLock()
         {
-            _standIns.EditIloq(state => state["LockLogs"].AsArray().Add(new JsonObject
+            _standIns.EditIloq(state =>
             {
-                ["FLock_ID"] = "e0000000-0000-4000-8000-000000000002",
-                ["FNKey_ID"] = "d0000000-0000-4000-8000-000000000002",
-                ["LockingObject"] = "Back door",
-                ["KeyId"] = 12,
-                ["GoingDate"] = DateTime.UtcNow
-            }));
+                state["LockLogs"].AsArray().Add(new JsonObject { ["FLock_ID"] = "e0000000-0000-4000-8000-000000000002", ["FNKey_ID"] = "", ["LockingObject"] = "Back gate", ["GoingDate"] = DateTime.UtcNow });
+                state["LockLogs"].AsArray().Add(new JsonObject
+                {
+                    ["FLock_ID"] = "e0000000-0000-4000-8000-000000000002",
+                    ["FNKey_ID"] = "d0000000-0000-4000-8000-000000000002",
+                    ["LockingObject"] = "Back door",
+                    ["KeyId"] = 12,
+                    ["GoingDate"] = DateTime.UtcNow
+                });
+            });
 
             StandIns.WaitFor(() => _standIns.ReadSe().Root.Element("Events").Elements().Any(e => (string)e.Element("RecordName2") == "Back door"));
             var injected = _standIns.ReadSe().Root.Element("Events").Elements().Single(e => (string)e.Element("RecordName2") == "Back door");
             Assert.Equal("799", (string)injected.Element("EventTypeID"));
             Assert.Equal("Jane Smith", (string)injected.Element("RecordName1"));
             Assert.Equal("12", (string)injected.Element("RecordIndex1"));
+        }
+    }
+
+    /// <summary>
+    /// Processors and Security Expert clients started with settings that differ from the sample's.
+    /// </summary>
+    [Collection("stand-ins")]
+    public class ProcessorStartTests
+    {
+        private const string LastIdCacheKey = "SecurityExpertLatestEventsLastId";
+        private readonly StandIns _standIns;
+
+        public ProcessorStartTests(StandIns standIns)
+        {
+            _standIns = standIns;
+        }
+
+        [Fact]
+        public void SeToIloqProcessorWhoseFirstEventIdIsPastTheLatestEventStartsPolling()
+        {
+            var cache = MongooseObjectFactory.Current.GetInstance<ICache>();
+            var settings = ((JObject)_standIns.Settings["SeToIloqSettings"]).ToObject<SeToIloqSettings>();
+            settings.FirstEventId = _standIns.ReadSe().Root.Element("Events").Elements().Max(e => (long)e.Element("EventID")) + 100;
+            cache.AddOrUpdateItem(null, LastIdCacheKey);
+            var processor = new SeToiLoqProcessor { Settings = settings };
+            var running = Task.Factory.StartNew(() => processor.Execute(), TaskCreationOptions.LongRunning);
+            try
+            {
+                StandIns.WaitFor(() => cache.RetrieveItem<long?>(LastIdCacheKey) == settings.FirstEventId);
+                _standIns.AddSeUser(13, "Sam", "Start", iloqUser: true);
+                _standIns.EditSe(root => root.Element("Events").Add(new XElement("EventReportData",
+                    new XElement("EventID", settings.FirstEventId + 1), new XElement("EventTypeID", 57360), new XElement("RecordIndex1", 13))));
+
+                StandIns.WaitFor(() => _standIns.SeField(13, 1) != "");
+            }
+            finally
+            {
+                processor.RequestCancellation();
+                running.Wait(TimeSpan.FromSeconds(10));
+            }
+        }
+
+        [Fact]
+        public void SecurityExpertClientsWithoutAnEndpointAreNotConnectedAndAFailedUpdateIsLogged()
+        {
+            var seToIloq = ((JObject)_standIns.Settings["SeToIloqSettings"]).ToObject<SeToIloqSettings>();
+            var iloqToSe = ((JObject)_standIns.Settings["IloqToSeSettings"]).ToObject<IloqToSeSettings>();
+            seToIloq.SecExpSoapEndPoint = null;
+            iloqToSe.SecExpSoapEndPoint = "http://127.0.0.1:1/SecurityExpertSOAPService/Service.svc";
+            var log = new StringWriter();
+            var console = Console.Out;
+            Console.SetOut(TextWriter.Synchronized(log));
+            try
+            {
+                new SecurityExpertGet(seToIloq);
+                new SecurityExpertInject(iloqToSe).UpdatePerson(2, "Garage", 2);
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+
+            Assert.Contains("UpdatePerson - Failed to update custom field 2", log.ToString());
         }
     }
 }

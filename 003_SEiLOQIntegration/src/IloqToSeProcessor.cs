@@ -74,37 +74,43 @@ namespace SE_iLOQ_Integration
                     ProcessUsersInSx(users, sei);
                     ClearIloqUserCacheDeletedUsers(sei);
 
-                    // The lock log work is started without being awaited, so a slow poll can
-                    // overlap the next interval and two tasks can update
-                    // lockLogEncounteredDurationSeconds and the start-date cache at the same time.
+                    // The lock log work is waited for, so a slow poll never overlaps the next
+                    // interval; a failure is logged and the next interval reads the same window.
                     Task.Run(async () =>
                     {
-                        List<LockLog> lockLogs = new List<LockLog>();
-
-                        // Grows by one polling interval per pass and goes back to zero once a pass
-                        // returns any logs, so it counts the seconds since logs were last seen.
-                        lockLogEncounteredDurationSeconds += Settings.IloqPolling;
-
-                        // Get Dates
-                        DateTime start = GetStartDateForLogs();
-                        DateTime end = DateTime.Now;
-
-                        #region Poll iLOQ for new events
-                        // The window runs from the cached start date up to now.
-                        lockLogs = await _listener.GetLockLogs(start, end);
-                        #endregion
-
-                        // Update cache with end dates
-                        ProcessMemoryCache(lockLogs, start, end);
-
-                        if (lockLogs.Any())
+                        try
                         {
-                            lockLogEncounteredDurationSeconds = 0;
+                            List<LockLog> lockLogs = new List<LockLog>();
 
-                            //write to seAdaptor
-                            sei.InjectLockLogEvent(lockLogs);
+                            // Grows by one polling interval per pass and goes back to zero once a pass
+                            // returns any logs, so it counts the seconds since logs were last seen.
+                            lockLogEncounteredDurationSeconds += Settings.IloqPolling;
+
+                            // Get Dates
+                            DateTime start = GetStartDateForLogs();
+                            DateTime end = DateTime.Now;
+
+                            #region Poll iLOQ for new events
+                            // The window runs from the cached start date up to now.
+                            lockLogs = await _listener.GetLockLogs(start, end);
+                            #endregion
+
+                            // Update cache with end dates
+                            ProcessMemoryCache(lockLogs, start, end);
+
+                            if (lockLogs.Any())
+                            {
+                                lockLogEncounteredDurationSeconds = 0;
+
+                                //write to seAdaptor
+                                sei.InjectLockLogEvent(lockLogs);
+                            }
                         }
-                    });
+                        catch (Exception e)
+                        {
+                            Logger.LogError(LogCategory.Processor, "Lock logs - Failed to read or inject lock logs", e);
+                        }
+                    }).Wait();
                 }
             }
 
@@ -172,40 +178,45 @@ namespace SE_iLOQ_Integration
         }
 
         /// <summary>
-        /// List.ForEach with an async lambda starts every user without waiting, so this method
-        /// returns before any update has run, and exceptions from the lambdas are not seen here.
+        /// Users are handled one after another, each lookup waited for; a failure for one user is
+        /// logged and the next user goes on.
         /// </summary>
         private void ProcessUsersInSx(List<Person> users, SecurityExpertInject sei)
         {
-            users.ForEach(async u =>
+            users.ForEach(u =>
             {
-                // Only users with more than one access right entry are handled; entry 0 is used as
-                // the person key passed to the iLOQ lookup.
-                if (u.AccessRight.AccessRights.Count > 1)
+                try
                 {
-                    int customFieldId = 1;
-                    var accesses = await Iloq.GetPersonSecurityAccesses(u.AccessRight.AccessRights[0]);
-                    if (accesses.Count > 0)
+                    // Only users with more than one access right entry are handled; entry 0 is used as
+                    // the person key passed to the iLOQ lookup.
+                    if (u.AccessRight.AccessRights.Count > 1)
                     {
-                        // customFieldId is always 2 when this branch runs, so every access missing
-                        // from the user's rights is written to field 2 in turn, and only the last
-                        // write stays.
-                        customFieldId += 1;
-                        accesses.ForEach(p =>
+                        int customFieldId = 1;
+                        var accesses = Iloq.GetPersonSecurityAccesses(u.AccessRight.AccessRights[0]).Result;
+                        if (accesses.Count > 0)
                         {
-                            if (!u.AccessRight.AccessRights.Contains(p))
+                            // Each access missing from the user's rights is written to the next
+                            // configured custom field, 2 then 3, so none overwrites another.
+                            accesses.ForEach(p =>
                             {
-                                sei.UpdatePerson(customFieldId, p, u.Index);
-                            }
-                        });
+                                if (!u.AccessRight.AccessRights.Contains(p) && Settings.CustomFields.Any(c => c.CustomFieldId == customFieldId + 1))
+                                {
+                                    sei.UpdatePerson(++customFieldId, p, u.Index);
+                                }
+                            });
+                        }
+                        else if (!u.PersonBeingUpdated)
+                        {
+                            // With no accesses and no update in progress, custom fields 2 and 3 are
+                            // cleared for the person.
+                            sei.UpdatePerson(2, string.Empty, u.Index);
+                            sei.UpdatePerson(3, string.Empty, u.Index);
+                        }
                     }
-                    else if (!u.PersonBeingUpdated)
-                    {
-                        // With no accesses and no update in progress, custom fields 2 and 3 are
-                        // cleared for the person.
-                        sei.UpdatePerson(2, string.Empty, u.Index);
-                        sei.UpdatePerson(3, string.Empty, u.Index);
-                    }
+                }
+                catch (Exception e)
+                {
+                    Logger.LogError(LogCategory.Processor, $"ProcessUsersInSx - Failed for user {u.Index}", e);
                 }
             });
         }

@@ -150,8 +150,8 @@ namespace SE_iLOQ_Integration
         #region Helpers
 
         /// <summary>
-        /// The loop ends only when the cached last event ID matches the lastId returned by the
-        /// latest poll; if the two never match, startup never finishes.
+        /// The loop ends once the lastId returned by the latest poll reaches the cached last event
+        /// ID, or when cancellation is requested.
         /// </summary>
         private void SetupUserCacheFromEvents(SecurityExpertGet see)
         {
@@ -159,7 +159,7 @@ namespace SE_iLOQ_Integration
             see.GetLatestEventsAsync(0, LastIdCacheKey, GetCurrentMemoryCache(), out lastId);
 
             long id = GetLastEventId();
-            while (id != lastId)
+            while (lastId < id && !IsCancellationRequested)
             {
                 see.GetLatestEventsAsync(GetLatestEventsLastId(), LastIdCacheKey, GetCurrentMemoryCache(), out lastId);
             }

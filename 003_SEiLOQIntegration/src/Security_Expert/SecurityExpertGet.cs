@@ -150,9 +150,9 @@ namespace SE_iLOQ_Integration.Security_Expert
             catch (System.Exception e)
             {
                 Logger.LogInfo(LogCategory.Processor , $"ConnectionTask Error: [{e.Message}]");
-                // The client is closed on failure. It is not recreated, so this instance stays
-                // unusable.
-                _soapClient.Close();
+                // The client, if one was made, is aborted on failure. It is not recreated, so this
+                // instance stays unusable.
+                _soapClient?.Abort();
                 return false;
             }
 
@@ -292,19 +292,6 @@ namespace SE_iLOQ_Integration.Security_Expert
                     var events = _latestEvents.strEventReportDataCollection;
                     var newLastId = _latestEvents.nNewLastID;
 
-                    // A lastId of 0 is the priming call. Its new id goes under the fixed
-                    // LastEventIdCacheKey, and later polls use the caller's key. The stored id
-                    // moves forward before the events are parsed, so a parse failure after this
-                    // point still advances it.
-                    if (lastId == 0)
-                    {
-                        mc.AddOrUpdateItem(newLastId, LastEventIdCacheKey);
-                    }
-                    else
-                    {
-                        mc.AddOrUpdateItem(newLastId, lastIdCacheKey);
-                    }
-
                     // Events returned, capped at MaxEvents. For example, lastId 100, newLastId 130
                     // and MaxEvents 50 give 30. With newLastId 300 the result is capped at 50.
                     // Zero or less means nothing new, so the event list stays empty.
@@ -315,6 +302,19 @@ namespace SE_iLOQ_Integration.Security_Expert
                     if (numberOfEvents > 0)
                     {
                         _eventsList = ProcessEvents(events , newLastId , numberOfEvents);
+                    }
+
+                    // A lastId of 0 is the priming call. Its new id goes under the fixed
+                    // LastEventIdCacheKey, and later polls use the caller's key. The stored id
+                    // moves forward only once the events are parsed, so a parse failure leaves it
+                    // where it was and the next poll reads the same events again.
+                    if (lastId == 0)
+                    {
+                        mc.AddOrUpdateItem(newLastId, LastEventIdCacheKey);
+                    }
+                    else
+                    {
+                        mc.AddOrUpdateItem(newLastId, lastIdCacheKey);
                     }
 
                     // newLastEventId stays 0 on the priming call and when the request reports
@@ -338,7 +338,7 @@ namespace SE_iLOQ_Integration.Security_Expert
             catch (System.Exception e)
             {
                 // Swallowed. The caller gets whatever _eventsList holds, which is the empty list
-                // unless ProcessEvents had already completed.
+                // unless ProcessEvents had already completed; the stored id has not moved then.
                 Logger.LogError(LogCategory.Processor,"GetLatestEventsAsync request failed",e);
             }
 
@@ -356,13 +356,13 @@ namespace SE_iLOQ_Integration.Security_Expert
             if (numberOfEvents < 1) return null;
 
             var xDoc        = XDocument.Parse(events);
-            // An empty or rootless document is logged and yields null instead of an empty list.
+            // An empty or rootless document is logged and yields an empty list.
             var validEvents = xDoc.Root != null 
                                   && xDoc.Root .Elements().Any();
             if (!validEvents)
             {
                 Logger.LogError(LogCategory.Processor, "ProcessEvents - Unable to parse GetLatestEvents XML");
-                return null;
+                return eventsList;
             }
 
             foreach (var x in xDoc.Root.Elements())
@@ -639,7 +639,7 @@ namespace SE_iLOQ_Integration.Security_Expert
 
         /// <summary>
         /// A null data value becomes an empty string through Nullable.ToString, so that case clears
-        /// the field text. Any failure is swallowed without logging.
+        /// the field text. Any failure is logged.
         /// </summary>
         public void UpdateIloqPersonNumber(int customFieldId, Guid? data,long recordId)
         {
@@ -670,9 +670,9 @@ namespace SE_iLOQ_Integration.Security_Expert
                                                                                    , null)).Result;
 
             }
-            catch (System.Exception)
+            catch (System.Exception e)
             {
-                
+                Logger.LogError(LogCategory.Processor,"UpdateIloqPersonNumber - Failed to update the person number",e);
             }
         }
         #endregion

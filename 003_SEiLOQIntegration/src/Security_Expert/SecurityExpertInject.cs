@@ -45,8 +45,7 @@ namespace SE_iLOQ_Integration.Security_Expert
             };
 
             // Blocks on the async call because constructors cannot await. IsConnected is false if
-            // the test call fails or throws, and nothing later reads it, so the other calls still
-            // go ahead.
+            // the test call fails or throws; each later inject or update then connects again first.
             IsConnected = Connect().Result;
         }
 
@@ -57,7 +56,7 @@ namespace SE_iLOQ_Integration.Security_Expert
         {
             try
             {
-                // A new client is made on each connect; on failure it is closed below but the
+                // A new client is made on each connect; on failure it is aborted below but the
                 // field still holds it.
                 _soapClient = new Service1Client(Settings.ConnectionName, Settings.SecExpSoapEndPoint);
 
@@ -76,7 +75,7 @@ namespace SE_iLOQ_Integration.Security_Expert
                 // throws here.
                 Logger.LogInfo(LogCategory.Processor, $"ConnectionTask Error: [{ex.Message}]");
 
-                _soapClient?.Close();
+                _soapClient?.Abort();
             }
             return false;
         }
@@ -87,15 +86,17 @@ namespace SE_iLOQ_Integration.Security_Expert
         /// <param name="Locklogs">A List of all the lock logs that is be inserted into Security Expert</param>
         public void InjectLockLogEvent(List<LockLog> Locklogs)
         {
-            try
+            if (!IsConnected) IsConnected = Connect().Result;
+
+            // Logs are sent one at a time in list order. An exception on one item is logged and
+            // the loop goes on with the next.
+            Locklogs.ForEach(l =>
             {
-                // Logs are sent one at a time in list order. An exception on any item stops the
-                // loop, so later logs are not sent, while earlier ones stay on the server.
-                Locklogs.ForEach(l =>
+                try
                 {
                     // RecordIndex1 and RecordIndex2 both carry the key id. RecordName2 becomes one
                     // RecordName2 element naming the lock. A null Key or Person throws a
-                    // NullReferenceException and ends the batch.
+                    // NullReferenceException for that log alone.
                     SOAPEventData se = new SOAPEventData()
                     {
                         SiteID = Settings.SiteId,
@@ -121,20 +122,22 @@ namespace SE_iLOQ_Integration.Security_Expert
                     // Blocks on each call, so a list of 50 logs makes 50 round trips in sequence.
                     var addTask = _soapClient.AddRecordAsync(AddRecordReq).Result;
 
-                    // A false result is not logged or retried; only success is reported.
+                    // A false result is logged with its error code, and not retried.
                     if (addTask.AddRecordResult)
                     {
                         Logger.LogInfo(LogCategory.Processor, $"InjectEvent - Security Expert Event Injection Success");
                     }
+                    else
+                    {
+                        Logger.LogError(LogCategory.Processor, $"InjectEvent - Security Expert rejected the event: [{addTask.nErrorCode}]");
+                    }
 
-                });
-            }
-            catch (Exception ex)
-            {
-                // Errors are logged once for the whole batch, so the log does not say which entry
-                // failed.
-                Logger.LogError(LogCategory.Processor, $"InjectEvent - Failed to inject event", ex);
-            }
+                }
+                catch (Exception ex)
+                {
+                    Logger.LogError(LogCategory.Processor, $"InjectEvent - Failed to inject event", ex);
+                }
+            });
         }
 
 
@@ -143,6 +146,8 @@ namespace SE_iLOQ_Integration.Security_Expert
         /// </summary>
         public void UpdatePerson(int customFieldId, string data, long recordId)
         {
+            if (!IsConnected) IsConnected = Connect().Result;
+
             try
             {
                 // Only one custom field group with one entry is sent, so the update touches that
@@ -175,12 +180,13 @@ namespace SE_iLOQ_Integration.Security_Expert
                         );
 
                 // Table 100 with recordId picks the user record to update. The result is not
-                // checked, and every failure is silently dropped.
+                // checked; a failure is logged.
                 var componentUpdated = _soapClient.UpdateRecordAsync(addUserMsg).Result; // update the user record
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Logger.LogError(LogCategory.Processor, $"UpdatePerson - Failed to update custom field {customFieldId}", ex);
             }
         }
 

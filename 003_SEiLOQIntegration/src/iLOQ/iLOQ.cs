@@ -88,8 +88,8 @@ namespace SE_iLOQ_Integration.iLOQ
         }
 
         /// <summary>
-        /// async void: callers cannot await completion, and only exceptions thrown before the
-        /// ForEach callbacks reach the catch below.
+        /// async void: callers cannot await completion; every failure, a deletion's too, reaches
+        /// the catch below.
         /// </summary>
         public async void UpdateUserInILoq(PersonInsert user)
         {
@@ -123,9 +123,8 @@ namespace SE_iLOQ_Integration.iLOQ
                     foreach (var key in keys.Keys)
                     {
                         var securityAccesses = await personService.GetSecurityAccessForKey(key.FnKeyId);
-                        // List.ForEach does not await async lambdas, so the deletions run
-                        // unobserved and may finish after the success log.
-                        securityAccesses.SecurityAccesses.ForEach(async s =>
+                        // Each deletion is awaited before the next, and before the success log.
+                        foreach (var s in securityAccesses.SecurityAccesses)
                         {
                             // Any access whose name is absent from the person's current rights is
                             // removed from every key; an empty rights list removes all.
@@ -133,7 +132,7 @@ namespace SE_iLOQ_Integration.iLOQ
                             {
                                 await personService.DeleteSecurityAccess(key.FnKeyId, s.SecurityAccessID);
                             }
-                        });
+                        }
                     }
 
                     Logger.LogInfo(LogCategory.Processor, "Person - " + user.FirstName + " " + user.LastName + " updated in iLOQ successfully");
@@ -180,7 +179,8 @@ namespace SE_iLOQ_Integration.iLOQ
         }
 
         /// <summary>
-        /// Login failures are logged and swallowed, so later calls run without a session.
+        /// Blocks until the login has finished. Login failures are logged and swallowed, so later
+        /// calls run without a session.
         /// </summary>
         private void Login()
         {
@@ -189,7 +189,7 @@ namespace SE_iLOQ_Integration.iLOQ
                 var loginService = InstanceFactory.GetInstance<ILoginService>();
                 loginService.HttpClientContainer = _client;
 
-                loginService.Login(_settings.IloqBaseUrl, _settings.IloqUsername, _settings.IloqPassword, _settings.IloqCustomerCode, _settings.IloqApiKey, _settings.IloqApiSecret);
+                loginService.Login(_settings.IloqBaseUrl, _settings.IloqUsername, _settings.IloqPassword, _settings.IloqCustomerCode, _settings.IloqApiKey, _settings.IloqApiSecret).Wait();
             }
             catch (Exception e)
             {

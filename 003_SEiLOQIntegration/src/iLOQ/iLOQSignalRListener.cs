@@ -50,10 +50,15 @@ namespace SE_iLOQ_Integration.iLOQ
             await RefreshLockList();
         }
 
+        /// <summary>
+        /// A connection from an earlier start is disposed first, and one whose start or register
+        /// fails is disposed too.
+        /// </summary>
         public async Task StartListener()
         {
             try
             {
+                if (HubConnection != null) await HubConnection.DisposeAsync();
                 await PrepareLocks();
                 var service = InstanceFactory.GetInstance<ILockGroupService>();
                 service.HttpClientContainer = _client;
@@ -94,6 +99,7 @@ namespace SE_iLOQ_Integration.iLOQ
             catch (Exception e)
             {
                 Logger.LogError(LogCategory.Processor, "Something went wrong when adding a person: " + e.Message);
+                if (HubConnection != null) await HubConnection.DisposeAsync();
             }
         }
         
