@@ -56,8 +56,9 @@ namespace SE_iLOQ_Integration.Security_Expert
         {
             try
             {
-                // A new client is made on each connect; on failure it is aborted below but the
-                // field still holds it.
+                // A new client is made on each connect, in place of the previous one, which is
+                // aborted; on failure it is aborted below but the field still holds it.
+                _soapClient?.Abort();
                 _soapClient = new Service1Client(Settings.ConnectionName, Settings.SecExpSoapEndPoint);
 
                 // test call to make sure the connection is up and working as expected and that credentials are valid
