@@ -169,12 +169,13 @@ namespace SE_iLOQ_Integration
 
         #region Users
         /// <summary>
-        /// Gets a list of users from memory cache
+        /// Gets a copy of the cached users, so the other processor can change the cache while
+        /// they are handled
         /// </summary>
         /// <returns>A list of Persons</returns>
         private List<Person> GetUsersFromCache()
         {
-            return GetCurrentMemoryCache().RetrieveItem<List<Person>>(CacheIloqUsers) ?? new List<Person>();
+            return GetCurrentMemoryCache().RetrieveItem<List<Person>>(CacheIloqUsers)?.ToList() ?? new List<Person>();
         }
 
         /// <summary>
@@ -229,7 +230,7 @@ namespace SE_iLOQ_Integration
         {
             var users = GetCurrentMemoryCache().RetrieveItem<List<Person>>(CacheIloqUsers) ?? new List<Person>();
 
-            var deletedUsers = users.Where(p => !p.IloqUser);
+            var deletedUsers = users.Where(p => !p.IloqUser).ToList();
             foreach (var du in deletedUsers)
             {
                 // First throws if no custom field has IsPrimary set.
