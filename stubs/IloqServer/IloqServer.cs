@@ -165,7 +165,7 @@ public static class IloqServer
     {
         lock (StateLock)
         {
-            var state = JsonNode.Parse(File.ReadAllText(StateFile));
+            var state = LoadState();
             var result = change(state);
             File.WriteAllText(StateFile, state.ToJsonString(Indented));
             return result;
