@@ -196,12 +196,12 @@ namespace Domain
                         var credential = u.UserCredential.Split(':');
                         // The first facility with a matching number wins; unmatched facilities add
                         // nothing.
-                        var faciltyCredential = facilityCredentials.FirstOrDefault(f => f.FacilityNumber == credential[0]);
-                        if (faciltyCredential != null)
+                        var facilityCredential = facilityCredentials.FirstOrDefault(f => f.FacilityNumber == credential[0]);
+                        if (facilityCredential != null)
                         {
                             this.Credentials.Add(new Credential
                             {
-                                CredentialType = faciltyCredential.SchindlerType,
+                                CredentialType = facilityCredential.SchindlerType,
                                 Number = credential[1]
                             });
                         }
@@ -217,12 +217,12 @@ namespace Domain
                 {
                     // A card and a text credential for the same card both add an entry, so
                     // Credentials may hold duplicates.
-                    var faciltyCredential = facilityCredentials.FirstOrDefault(f => f.FacilityNumber == uc.FamilyNumber.ToString());
-                    if (faciltyCredential != null)
+                    var facilityCredential = facilityCredentials.FirstOrDefault(f => f.FacilityNumber == uc.FamilyNumber.ToString());
+                    if (facilityCredential != null)
                     {
                         Credentials.Add(new Credential
                         {
-                            CredentialType = faciltyCredential.SchindlerType,
+                            CredentialType = facilityCredential.SchindlerType,
                             Number = uc.CardNumber.ToString()
                         });
                     }

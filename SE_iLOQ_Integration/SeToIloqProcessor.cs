@@ -80,9 +80,8 @@ namespace SE_iLOQ_Integration
 
                     // Incrementally poll Person End Point
                     long lastId;
-                    // GetLatestEventsAsync is called synchronously with an out parameter; lastId
-                    // is filled but not used inside the loop.
-                    see.GetLatestEventsAsync(GetLatestEventsLastId(), LastIdCacheKey, GetCurrentMemoryCache(), out lastId);
+                    // lastId is filled but not used inside the loop.
+                    see.GetLatestEvents(GetLatestEventsLastId(), LastIdCacheKey, GetCurrentMemoryCache(), out lastId);
 
                     var users = see.GetUsersCreated();
                     var modifiedUsers = see.GetModifiedUsers(GetPersonIdUniqueIdField(), GetCurrentMemoryCache());
@@ -156,12 +155,12 @@ namespace SE_iLOQ_Integration
         private void SetupUserCacheFromEvents(SecurityExpertGet see)
         {
             long lastId;
-            see.GetLatestEventsAsync(0, LastIdCacheKey, GetCurrentMemoryCache(), out lastId);
+            see.GetLatestEvents(0, LastIdCacheKey, GetCurrentMemoryCache(), out lastId);
 
             long id = GetLastEventId();
             while (lastId < id && !IsCancellationRequested)
             {
-                see.GetLatestEventsAsync(GetLatestEventsLastId(), LastIdCacheKey, GetCurrentMemoryCache(), out lastId);
+                see.GetLatestEvents(GetLatestEventsLastId(), LastIdCacheKey, GetCurrentMemoryCache(), out lastId);
             }
         }
 

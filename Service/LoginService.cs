@@ -76,8 +76,8 @@ namespace Service
                 LockgroupPassword = ""
             };
 
-            var url2 = $"SetLockgroup";
-            await this.HttpClientContainer.HttpClient.ExecutePostAsync<LockGroupResult>(url2, param);
+            var setLockgroupUrl = "SetLockgroup";
+            await this.HttpClientContainer.HttpClient.ExecutePostAsync<LockGroupResult>(setLockgroupUrl, param);
 
             // Stored only after SetLockgroup succeeds.
             this.HttpClientContainer.LockgroupId = activeLockgroup.LockGroup_ID;

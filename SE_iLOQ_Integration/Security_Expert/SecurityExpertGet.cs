@@ -212,9 +212,9 @@ namespace SE_iLOQ_Integration.Security_Expert
 
             if(!_eventsList.Any()) return users;
 
-            var usersAddedIds = GetUserModifiedIds(_eventsList);
+            var usersModifiedIds = GetUserModifiedIds(_eventsList);
 
-            if (usersAddedIds.Any())
+            if (usersModifiedIds.Any())
             {
 
                 // Reads from the cache that SetIloqUsersInCache filled during the same poll. Ids
@@ -222,7 +222,7 @@ namespace SE_iLOQ_Integration.Security_Expert
                 var cachedUsers = mc.RetrieveItem<List<Person>>(CacheIloqUsers) ??
                                   new List<Person>();
 
-                foreach (var id in usersAddedIds)
+                foreach (var id in usersModifiedIds)
                 {
                     var cachedUser = cachedUsers.FirstOrDefault(i => i.Index == id);
 
@@ -233,7 +233,7 @@ namespace SE_iLOQ_Integration.Security_Expert
                 }
 
                 Logger.LogInfo(LogCategory.Processor,
-                               $"GetUsersCreated: {usersAddedIds.Count()} new users retrieved from Security Expert");
+                               $"GetUsersCreated: {usersModifiedIds.Count()} new users retrieved from Security Expert");
             }
 
             return users;
@@ -243,10 +243,10 @@ namespace SE_iLOQ_Integration.Security_Expert
 
         #region Events
 
-        protected internal List<EventReportData> GetLatestEventsAsync(long lastId
-                                                                      , string lastIdCacheKey
-                                                                      , ICache mc
-                                                                      , out long newLastEventId)
+        protected internal List<EventReportData> GetLatestEvents(long lastId
+                                                                 , string lastIdCacheKey
+                                                                 , ICache mc
+                                                                 , out long newLastEventId)
         {
             newLastEventId = 0;
 
@@ -351,7 +351,7 @@ namespace SE_iLOQ_Integration.Security_Expert
         {
             var eventsList  = new List<EventReportData>();
 
-            // Not reached from GetLatestEventsAsync, which calls this only when the count is
+            // Not reached from GetLatestEvents, which calls this only when the count is
             // positive.
             if (numberOfEvents < 1) return null;
 
@@ -517,17 +517,17 @@ namespace SE_iLOQ_Integration.Security_Expert
                 {
                     // Text custom fields deserialize as an XmlNode array. Only the first node's
                     // value is used, and the cast throws into the catch for any other shape.
-                    var tmp = (System.Xml.XmlNode[]) cf.CustomFieldTextData;
+                    var textNodes = (System.Xml.XmlNode[]) cf.CustomFieldTextData;
 
                     // The field whose id equals primaryKeyIndex becomes the person number. Every
                     // other configured field becomes an access right.
                     if (cf.CustomFieldID == primaryKeyIndex)
                     {
-                        user.AccessRight.PersonNumber = tmp[0].Value;
+                        user.AccessRight.PersonNumber = textNodes[0].Value;
                     }
                     else
                     {
-                        user.AccessRight.AccessRights.Add(tmp[0].Value);
+                        user.AccessRight.AccessRights.Add(textNodes[0].Value);
                     }
                 }
 
@@ -570,7 +570,7 @@ namespace SE_iLOQ_Integration.Security_Expert
             {
                 // Convert.ToInt32 and Convert.ToBoolean return 0 and false for a missing element,
                 // because ?.Value then gives null. Non-numeric text throws instead, and that
-                // exception reaches the catch in GetLatestEventsAsync.
+                // exception reaches the catch in GetLatestEvents.
                 return new EventReportData
                        {
                            Archived                   = System.Convert.ToBoolean(src.Element("Archived")

@@ -112,7 +112,7 @@ namespace SE_iLOQ_Integration.Security_Expert
 
                     string seXml = Xml.Serialize<SOAPEventData>(se); // Serialize to XML that Security Expert understands
 
-                    AddRecordRequest AddRecordReq = new AddRecordRequest(
+                    AddRecordRequest addRecordRequest = new AddRecordRequest(
                                         LogonSettings,
                                         503, // determines which type of record we are adding
                                         Settings.SiteId,
@@ -121,16 +121,16 @@ namespace SE_iLOQ_Integration.Security_Expert
                                         0, null);
 
                     // Blocks on each call, so a list of 50 logs makes 50 round trips in sequence.
-                    var addTask = _soapClient.AddRecordAsync(AddRecordReq).Result;
+                    var addRecordResponse = _soapClient.AddRecordAsync(addRecordRequest).Result;
 
                     // A false result is logged with its error code, and not retried.
-                    if (addTask.AddRecordResult)
+                    if (addRecordResponse.AddRecordResult)
                     {
                         Logger.LogInfo(LogCategory.Processor, $"InjectEvent - Security Expert Event Injection Success");
                     }
                     else
                     {
-                        Logger.LogError(LogCategory.Processor, $"InjectEvent - Security Expert rejected the event: [{addTask.nErrorCode}]");
+                        Logger.LogError(LogCategory.Processor, $"InjectEvent - Security Expert rejected the event: [{addRecordResponse.nErrorCode}]");
                     }
 
                 }
@@ -153,10 +153,10 @@ namespace SE_iLOQ_Integration.Security_Expert
             {
                 // Only one custom field group with one entry is sent, so the update touches that
                 // field alone.
-                UsersData usersToAdd = new UsersData();
+                UsersData updateUser = new UsersData();
 
-                usersToAdd.UserCustomFieldGroupData = new Models.Soap.UserCustomFieldGroupData();
-                usersToAdd.UserCustomFieldGroupData.UserCustomFieldGroupDataData = new List<UserCustomFieldGroupDataData>();
+                updateUser.UserCustomFieldGroupData = new Models.Soap.UserCustomFieldGroupData();
+                updateUser.UserCustomFieldGroupData.UserCustomFieldGroupDataData = new List<UserCustomFieldGroupDataData>();
 
                 UserCustomFieldGroupDataData udata = new UserCustomFieldGroupDataData()
                 {
@@ -165,11 +165,11 @@ namespace SE_iLOQ_Integration.Security_Expert
                     CustomFieldTextData = data.ToString()
                 };
 
-                usersToAdd.UserCustomFieldGroupData.UserCustomFieldGroupDataData.Add(udata);
+                updateUser.UserCustomFieldGroupData.UserCustomFieldGroupDataData.Add(udata);
 
-                string usersXml = Xml.Serialize<UsersData>(usersToAdd); // Serialize to XML that Security Expert understands
+                string usersXml = Xml.Serialize<UsersData>(updateUser); // Serialize to XML that Security Expert understands
 
-                UpdateRecordRequest addUserMsg =
+                UpdateRecordRequest updateUserRequest =
                     new UpdateRecordRequest(
                         LogonSettings,
                         100,
@@ -182,7 +182,7 @@ namespace SE_iLOQ_Integration.Security_Expert
 
                 // Table 100 with recordId picks the user record to update. The result is not
                 // checked; a failure is logged.
-                var componentUpdated = _soapClient.UpdateRecordAsync(addUserMsg).Result; // update the user record
+                var componentUpdated = _soapClient.UpdateRecordAsync(updateUserRequest).Result; // update the user record
 
             }
             catch (Exception ex)

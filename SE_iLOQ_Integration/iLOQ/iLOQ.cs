@@ -70,7 +70,7 @@ namespace SE_iLOQ_Integration.iLOQ
                 processorPersonService.HttpClientContainer = _client;
                 
                 // Blocks on the existence check; a true result skips the add entirely.
-                if (DoesUserExit(processorPersonService, user).Result)
+                if (DoesUserExist(processorPersonService, user).Result)
                     return null;
                 
                 await processorPersonService.AddPerson(user, _zone);
@@ -116,7 +116,7 @@ namespace SE_iLOQ_Integration.iLOQ
                 
                 // Unknown persons are neither added nor updated here; only existing ones are
                 // changed.
-                if (DoesUserExit(personService, user).Result)
+                if (DoesUserExist(personService, user).Result)
                 {
                     await personService.UpdatePerson(user);
                     var keys = await personService.GetPersonKeyAsync(user.Person_ID);
@@ -169,7 +169,7 @@ namespace SE_iLOQ_Integration.iLOQ
             return personSAs;
         }
 
-        private async Task<bool> DoesUserExit(IPersonService client, PersonInsert user)
+        private async Task<bool> DoesUserExist(IPersonService client, PersonInsert user)
         {
             Logger.LogInfo(LogCategory.Processor, "Person - Checking if user: " + user.FirstName + " " + user.LastName + " already exists..");
 
