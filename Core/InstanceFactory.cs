@@ -3,7 +3,7 @@ using SimpleInjector;
 
 namespace Core
 {
-    public class InstanceFactory : Object
+    public class InstanceFactory
     {
         /// <summary>
         /// One shared container for the whole process; Reset swaps it for a new, empty one.
@@ -84,7 +84,7 @@ namespace Core
             {
                 // The factory passes param to the implementation's constructor through reflection
                 // on every resolve.
-                _container.Register<TInterface>(() => (TInterface) (TImplementation) Activator.CreateInstance(typeof(TImplementation), param));
+                _container.Register<TInterface>(() => (TImplementation) Activator.CreateInstance(typeof(TImplementation), param));
             }
         }
 

@@ -131,7 +131,7 @@ namespace SE_iLOQ_Integration
         {
             // Strict greater-than: with IloqPolling = 10, the work runs only once more than 10
             // seconds have passed, so a value of 0 fires on nearly every pass.
-            if (TimeSpan.FromMilliseconds(Convert.ToDouble(_pollingIntervalStopWatch.ElapsedMilliseconds)).TotalSeconds > Settings.IloqPolling)
+            if (TimeSpan.FromMilliseconds(_pollingIntervalStopWatch.ElapsedMilliseconds).TotalSeconds > Settings.IloqPolling)
             {
                 return true;
             }

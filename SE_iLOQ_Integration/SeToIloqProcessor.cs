@@ -195,7 +195,7 @@ namespace SE_iLOQ_Integration
         /// </summary>
         private bool HasPollingValueElapsed()
         {
-            if (TimeSpan.FromMilliseconds(Convert.ToDouble(_pollingIntervalStopWatch.ElapsedMilliseconds)).TotalSeconds > Settings.SecurityExpertPolling)
+            if (TimeSpan.FromMilliseconds(_pollingIntervalStopWatch.ElapsedMilliseconds).TotalSeconds > Settings.SecurityExpertPolling)
             {
                 return true;
             }

@@ -93,7 +93,7 @@ namespace Service
                 CustomerCode = customerCode
             };
             var url = baseUrl + "Url/GetUrl";
-            var resolvedUrl = await this.HttpClientContainer.HttpClient.ExecutePostAsync<string>(url, param); ;      
+            var resolvedUrl = await this.HttpClientContainer.HttpClient.ExecutePostAsync<string>(url, param);
 
             return resolvedUrl;
         }

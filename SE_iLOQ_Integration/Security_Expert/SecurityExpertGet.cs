@@ -162,7 +162,7 @@ namespace SE_iLOQ_Integration.Security_Expert
         {
             var gotRecordData = _soapClient.GetRecordAsync(new GetRecordRequest(LogonSettings
                                                                                 , 245
-                                                                                , (long) Settings.SiteId
+                                                                                , Settings.SiteId
                                                                                 , 1
                                                                                 ,null
                                                                                 , 0
@@ -489,7 +489,7 @@ namespace SE_iLOQ_Integration.Security_Expert
                 if (!validEvents)
                 {
                     Logger.LogError(LogCategory.Processor,
-                                    $"Process Security Expert Events - Unable to parse UsersData XML");
+                                    "Process Security Expert Events - Unable to parse UsersData XML");
                     return null;
                 }
 
@@ -562,7 +562,7 @@ namespace SE_iLOQ_Integration.Security_Expert
             return (isCustomFieldsUser, customFieldsList);
         }
 
-        long GetEventIdFromXml(XElement x) => Convert.ToInt64(x.Elements().First(p => p.Name.LocalName == "EventID").Value.ToString());
+        long GetEventIdFromXml(XElement x) => Convert.ToInt64(x.Elements().First(p => p.Name.LocalName == "EventID").Value);
 
         EventReportData ConstructEventReport(XElement src)
         {

@@ -126,7 +126,7 @@ namespace SE_iLOQ_Integration.Security_Expert
                     // A false result is logged with its error code, and not retried.
                     if (addRecordResponse.AddRecordResult)
                     {
-                        Logger.LogInfo(LogCategory.Processor, $"InjectEvent - Security Expert Event Injection Success");
+                        Logger.LogInfo(LogCategory.Processor, "InjectEvent - Security Expert Event Injection Success");
                     }
                     else
                     {
@@ -136,7 +136,7 @@ namespace SE_iLOQ_Integration.Security_Expert
                 }
                 catch (Exception ex)
                 {
-                    Logger.LogError(LogCategory.Processor, $"InjectEvent - Failed to inject event", ex);
+                    Logger.LogError(LogCategory.Processor, "InjectEvent - Failed to inject event", ex);
                 }
             });
         }

@@ -58,7 +58,7 @@ namespace SE_iLOQ_Integration.Settings
 
         [Required]
         [DefaultValue("BasicHttpBinding_IService1")]
-        [Tooltip(("SOAP binding name referenced in config file "))]
+        [Tooltip("SOAP binding name referenced in config file ")]
         public string ConnectionName { get; set; }
 
         [Required]

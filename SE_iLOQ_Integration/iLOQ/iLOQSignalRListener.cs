@@ -110,7 +110,7 @@ namespace SE_iLOQ_Integration.iLOQ
         private void DeviceLogReceived(DeviceLogData lockData)
         {
             var sb = new StringBuilder();
-            sb.AppendLine("LockLogReceived " + DateTime.Now.ToString());
+            sb.AppendLine("LockLogReceived " + DateTime.Now);
             
             sb.AppendLine($"DeviceLog_ID: {lockData.DeviceLog_ID}");
             sb.AppendLine($"AccessTypeMask: {lockData.TypeMask}");
