@@ -33,8 +33,7 @@ namespace Core
             var response = await client.GetAsync(url);
             var jsonResponse = await ResponseToJsonAsync(response);
 
-            var result = JsonConvert.DeserializeObject<T>(jsonResponse);
-            return result;
+            return JsonConvert.DeserializeObject<T>(jsonResponse);
         }
 
         public static async Task<T> ExecutePostAsync<T>(this HttpClient client, string url, object obj)
@@ -48,8 +47,7 @@ namespace Core
                 var response = await client.PostAsync(url, content);
                 var jsonResponse = await ResponseToJsonAsync(response);
 
-                var result = JsonConvert.DeserializeObject<T>(jsonResponse);
-                return result;
+                return JsonConvert.DeserializeObject<T>(jsonResponse);
             }
             catch (Exception)
             {
@@ -71,7 +69,7 @@ namespace Core
             var content = new StringContent(json, Encoding.UTF8, "application/json");
 
             var response = await client.PostAsync(url, content);
-            var jsonResponse = await ResponseToJsonAsync(response);
+            await ResponseToJsonAsync(response);
         }
 
         /// <summary>
@@ -84,7 +82,7 @@ namespace Core
             var content = new StringContent(json, Encoding.UTF8, "application/json");
 
             var response = await client.PutAsync(url, content);
-            var jsonResponse = await ResponseToJsonAsync(response);
+            await ResponseToJsonAsync(response);
         }
 
         /// <summary>

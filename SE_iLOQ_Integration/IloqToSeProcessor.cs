@@ -80,8 +80,6 @@ namespace SE_iLOQ_Integration
                     {
                         try
                         {
-                            List<LockLog> lockLogs = new List<LockLog>();
-
                             // Grows by one polling interval per pass and goes back to zero once a pass
                             // returns any logs, so it counts the seconds since logs were last seen.
                             lockLogEncounteredDurationSeconds += Settings.IloqPolling;
@@ -92,7 +90,7 @@ namespace SE_iLOQ_Integration
 
                             #region Poll iLOQ for new events
                             // The window runs from the cached start date up to now.
-                            lockLogs = await _listener.GetLockLogs(start, end);
+                            List<LockLog> lockLogs = await _listener.GetLockLogs(start, end);
                             #endregion
 
                             // Update cache with end dates

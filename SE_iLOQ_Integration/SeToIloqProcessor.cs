@@ -170,8 +170,7 @@ namespace SE_iLOQ_Integration
         private int GetPersonIdUniqueIdField()
         {
             // Throws if no custom field has IsPrimary set; if several do, the first one wins.
-            var idField = Settings.CustomFields.First(p => p.IsPrimary).CustomFieldId;
-            return idField;
+            return Settings.CustomFields.First(p => p.IsPrimary).CustomFieldId;
         }
 
         /// <summary>

@@ -81,21 +81,19 @@ namespace Service
         private async Task SecurityAccess(LockLog lockLog)
         {
             var url = $"Locks/{lockLog.FlockId}/SecurityAccesses";
-            var lockLogResult = await HttpClientContainer.HttpClient.ExecuteGetAsync<SecurityAccessRootDto>(url);
+            await HttpClientContainer.HttpClient.ExecuteGetAsync<SecurityAccessRootDto>(url);
         }
         private async Task KeyInfo(LockLog lockLog)
         {
             var url = $"Keys/{lockLog.FnKeyId}";
             var keyResult = await HttpClientContainer.HttpClient.ExecuteGetAsync<KeyDto>(url);
-            Key key = _mapper.Map<KeyDto, Key>(keyResult);
-            lockLog.Key = key;
+            lockLog.Key = _mapper.Map<KeyDto, Key>(keyResult);
         }
         private async Task FindPersonByPersonId(LockLog lockLog)
         {
             var url = $"Persons/{lockLog.Key.PersonId}";
             var personResult = await HttpClientContainer.HttpClient.ExecuteGetAsync<PersonDto>(url);
-            Person person = _mapper.Map<PersonDto, Person>(personResult);
-            lockLog.Key.Person = person;
+            lockLog.Key.Person = _mapper.Map<PersonDto, Person>(personResult);
         }
 
 

@@ -35,9 +35,7 @@ namespace Service
         public async Task<ConnectionSettingsResult> GetConnectionSettings()
         {
             var url = "LockGroups/ConnectionSettings";
-            var result = await this.HttpClientContainer.HttpClient.ExecuteGetAsync<ConnectionSettingsResult>(url);
-
-            return result;
+            return await this.HttpClientContainer.HttpClient.ExecuteGetAsync<ConnectionSettingsResult>(url);
         }
     }
 }

@@ -19,8 +19,7 @@ namespace Service
         public async Task<Lock[]> GetLocksAsync()
         {
             var url = "Locks";
-            var locks = await this.HttpClientContainer.HttpClient.ExecuteGetAsync<Lock[]>(url);
-            return locks; 
+            return await this.HttpClientContainer.HttpClient.ExecuteGetAsync<Lock[]>(url);
         }
         /// <summary>
         /// Creates a lock in the flock default zone, so that zone must exist or First throws. Name

@@ -56,9 +56,7 @@ namespace Service
             };
 
             var url = baseUrl + "CreateSession";
-            Session sessionResult = await this.HttpClientContainer.HttpClient.ExecutePostAsync<Session>(url, param);
-
-            return sessionResult;
+            return await this.HttpClientContainer.HttpClient.ExecutePostAsync<Session>(url, param);
         }
         private async Task LoginToLockgroup()
         {
@@ -93,9 +91,7 @@ namespace Service
                 CustomerCode = customerCode
             };
             var url = baseUrl + "Url/GetUrl";
-            var resolvedUrl = await this.HttpClientContainer.HttpClient.ExecutePostAsync<string>(url, param);
-
-            return resolvedUrl;
+            return await this.HttpClientContainer.HttpClient.ExecutePostAsync<string>(url, param);
         }
 
     }

@@ -123,8 +123,7 @@ namespace Service
                 throw new Exception("Person " + externalPersonId + " not found");
             }
             // If several persons share the external id, only the first is used.
-            var person = persons.First();
-            return person;
+            return persons.First();
         }     
 
         public async Task<List<PersonInsert>> GetPersonsAsync()
@@ -161,8 +160,7 @@ namespace Service
             var url = string.Format("Persons/{0}/Keys", personId);
             try
             {
-                var personKey = await HttpClientContainer.HttpClient.ExecuteGetAsync<KeysDto>(url);
-                return personKey;
+                return await HttpClientContainer.HttpClient.ExecuteGetAsync<KeysDto>(url);
             }
             catch (Exception ex)
             {
@@ -176,8 +174,7 @@ namespace Service
         public async Task<bool> CanAddSecurityAccess(string keyId)
         {
             var url = "Keys/" + keyId + "/SecurityAccesses/CanAdd";
-            var personKey = await HttpClientContainer.HttpClient.ExecuteGetAsync<bool>(url);
-            return personKey;
+            return await HttpClientContainer.HttpClient.ExecuteGetAsync<bool>(url);
         }
         /// <summary>
         /// Access-right names are matched exactly against the group's security accesses. Names with

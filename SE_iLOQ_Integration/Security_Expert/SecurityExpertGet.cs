@@ -112,8 +112,6 @@ namespace SE_iLOQ_Integration.Security_Expert
 
    
 
-            Settings = new SeToIloqSettings();
-
             Settings = settings;
 
             LogonSettings = new Logon
@@ -476,8 +474,6 @@ namespace SE_iLOQ_Integration.Security_Expert
 
             try
             {
-                var user   = new Person();
-
                 var xDoc   = XDocument.Parse((await _soapClient.GetRecordAsync(new GetRecordRequest(LogonSettings
                                                                                                  , 100
                                                                                                  , Settings.SiteId
@@ -508,7 +504,7 @@ namespace SE_iLOQ_Integration.Security_Expert
 
                 // Mapping happens only after the custom-field check passes, so users that fail the
                 // check are never mapped.
-                user = _mapper.Map<User, Person>(userSoap);
+                var user = _mapper.Map<User, Person>(userSoap);
 
                 user.AccessRight = new AccessRight();
 
@@ -661,13 +657,13 @@ namespace SE_iLOQ_Integration.Security_Expert
                 var serializedUser        = updateUser.Serialize();
 
                 // Blocks until the update completes. The result is not checked.
-                var result = _soapClient.UpdateRecordAsync(new UpdateRecordRequest(LogonSettings
-                                                                                   , 100
-                                                                                   , Settings.SiteId
-                                                                                   , recordId
-                                                                                   , serializedUser
-                                                                                   , 0
-                                                                                   , null)).Result;
+                _soapClient.UpdateRecordAsync(new UpdateRecordRequest(LogonSettings
+                                                                      , 100
+                                                                      , Settings.SiteId
+                                                                      , recordId
+                                                                      , serializedUser
+                                                                      , 0
+                                                                      , null)).Wait();
 
             }
             catch (System.Exception e)

@@ -33,9 +33,6 @@ namespace SE_iLOQ_Integration.Security_Expert
 
         public SecurityExpertInject(IloqToSeSettings settings)
         {
-            Settings = new IloqToSeSettings();
-            // The settings object passed in replaces the empty one from the line above; the
-            // caller's instance is shared, not copied.
             Settings = settings;
 
             LogonSettings = new Logon()
@@ -182,7 +179,7 @@ namespace SE_iLOQ_Integration.Security_Expert
 
                 // Table 100 with recordId picks the user record to update. The result is not
                 // checked; a failure is logged.
-                var componentUpdated = _soapClient.UpdateRecordAsync(updateUserRequest).Result; // update the user record
+                _soapClient.UpdateRecordAsync(updateUserRequest).Wait(); // update the user record
 
             }
             catch (Exception ex)
