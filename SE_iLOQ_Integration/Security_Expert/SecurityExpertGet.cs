@@ -550,9 +550,9 @@ namespace SE_iLOQ_Integration.Security_Expert
             var customFieldsList = customFieldDataList.Where(c => ids.Contains(c.CustomFieldID) &&
                                                                   (c.CustomFieldTextData.GetType() != typeof(object))).ToList();
 
-            // The first field of type 5 supplies the user flag. First throws when there is none,
+            // The first Option field supplies the user flag. First throws when there is none,
             // and GetUser turns that into a logged null.
-            var customFieldsUser = customFieldDataList.First(c => c.CustomFieldType == 5);
+            var customFieldsUser = customFieldDataList.First(c => c.CustomFieldType == (int) CustomFieldTypes.Option);
             var isCustomFieldsUser = customFieldsUser.CustomFieldBooleanData;
 
             return (isCustomFieldsUser, customFieldsList);
