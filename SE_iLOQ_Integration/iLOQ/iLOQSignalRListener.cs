@@ -9,7 +9,6 @@ using Service;
 using Service.Interface;
 using Service.Models;
 using SE_iLOQ_Integration.Settings;
-using Guid = System.Guid;
 using SxL.Common;
 
 namespace SE_iLOQ_Integration.iLOQ
